@@ -1,0 +1,16 @@
+using UnityEngine;
+
+namespace EvbeNia
+{
+    public class DogController : MonoBehaviour
+    {
+        public float startTime;
+
+        public FirstPersonController fpsController => GetComponent<FirstPersonController>();
+
+        private void Start()
+        {
+            startTime = Time.time;
+        }
+    }
+}
