@@ -41,10 +41,10 @@ namespace EvbeNia
             {
                 dog.fpsController.disableInput = true;
                 float timer = Time.time - dog.startTime;
-                // Casting before % and /: 125.7 seconds gives 2 minutes 5 seconds, shown as "2:5".
+                // Casting before % and /: 125.7 seconds gives 2 minutes 5 seconds, shown as "2:05".
                 int seconds = (int)timer % 60;
                 int minutes = (int)timer / 60;
-                text.text = "You took " + minutes + ":" + seconds + " to bring me my sheep!";
+                text.text = "You took " + minutes + ":" + seconds.ToString("00") + " to bring me my sheep!";
 
                 textAnim.SetTrigger("win");
                 StartCoroutine(BackToMenu());
